@@ -1,0 +1,91 @@
+using UnityEngine;
+using UnityEngine.UI;
+                    
+
+using Boo.Lang;
+
+[System.Serializable]
+public class PlayingMarch : MonoBehaviour
+{
+		public System.Boolean isPlaying;
+		
+		public   Sprite playingS;
+
+		public   Sprite pauseS;
+
+		public   Image thisO;
+
+		public   GameObject march;
+
+		public   Material[] mt;
+
+		public   Skybox skybox;
+
+		public virtual  void Start ()
+		{
+			
+			
+			thisO = ((Image)(GetComponent(typeof(Image))) as Image);
+			
+			
+			
+			System.Int32 cindex = UnityEngine.Random.Range(0, mt.Length);
+			
+			
+			
+			skybox.material = mt[cindex];
+			
+			
+			
+			Debug.Log(cindex);
+		}
+
+		public virtual  void Update ()
+		{
+			
+			
+			if (isPlaying)
+			{
+				
+				
+				thisO.sprite = playingS;
+				
+			}
+			else
+			{
+				
+				
+				
+				thisO.sprite = pauseS;
+				
+			}
+			AudioSource source = ((AudioSource)(march.GetComponent(typeof(AudioSource))) as AudioSource);
+			
+			
+			
+			
+			
+			source.mute = (isPlaying? false :true);
+			
+		}
+
+		public virtual  void Click ()
+		{
+			
+			
+			
+			
+			
+			Debug.Log("test");
+			
+			
+			
+			
+			
+			isPlaying = ! isPlaying;
+		}
+
+
+
+		public virtual void Main(){}
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+using System.Collections;
+                    
+
+using Boo.Lang;
+
+[System.Serializable]
+public class reakalm : MonoBehaviour
+{
+		public virtual  IEnumerator Start ()
+		{
+			
+			
+			
+			yield return new UnityEngine.WaitForSeconds(7.5f);
+			
+			
+			
+			UnityEngine.Application.Quit();
+			
+			
+			Debug.Log("done");
+		}
+
+		public virtual  void Update ()
+		{
+		}
+
+
+
+		public virtual void Main(){}
+}
