@@ -7,7 +7,7 @@ using Boo.Lang;
 [System.Serializable]
 public class PlayingMarch : MonoBehaviour
 {
-		public System.Boolean isPlaying;
+		public bool isPlaying;
 		
 		public   Sprite playingS;
 
@@ -25,11 +25,11 @@ public class PlayingMarch : MonoBehaviour
 		{
 			
 			
-			thisO = ((Image)(GetComponent(typeof(Image))) as Image);
+			thisO = (Image)GetComponent(typeof(Image));
 			
 			
 			
-			System.Int32 cindex = UnityEngine.Random.Range(0, mt.Length);
+			int cindex = UnityEngine.Random.Range(0, mt.Length);
 			
 			
 			
@@ -59,13 +59,13 @@ public class PlayingMarch : MonoBehaviour
 				thisO.sprite = pauseS;
 				
 			}
-			AudioSource source = ((AudioSource)(march.GetComponent(typeof(AudioSource))) as AudioSource);
+			AudioSource source = (AudioSource)march.GetComponent(typeof(AudioSource));
 			
 			
 			
 			
 			
-			source.mute = (isPlaying? false :true);
+			source.mute = !isPlaying;
 			
 		}
 

@@ -12,11 +12,11 @@ public class reakalm : MonoBehaviour
 			
 			
 			
-			yield return new UnityEngine.WaitForSeconds(7.5f);
+			yield return new WaitForSeconds(7.5f);
 			
 			
 			
-			UnityEngine.Application.Quit();
+			Application.Quit();
 			
 			
 			Debug.Log("done");

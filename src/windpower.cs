@@ -16,14 +16,14 @@ public class windpower : MonoBehaviour
 			
 			
 			
-			slider = ((Slider)(GetComponent(typeof(Slider))) as Slider);
+			slider = (Slider)GetComponent(typeof(Slider));
 		}
 
 		public virtual  void Update ()
 		{
 			
 			
-			System.Single yeni_rüzgar = slider.value * 20;
+			float yeni_rüzgar = slider.value * 20;
 			
 			
 			Vector3 pExternalAcceleration = bayrak.externalAcceleration;
