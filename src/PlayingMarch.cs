@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
                     
 
-using Boo.Lang;
 
 [System.Serializable]
 public class PlayingMarch : MonoBehaviour

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
                     
 
-using Boo.Lang;
 
 [System.Serializable]
 public class reakalm : MonoBehaviour

@@ -1,5 +1,4 @@
 // A plain stand-in for the Unity engine, with only what the scripts and the example call.
-namespace Boo.Lang { }
 
 namespace UnityEngine
 {
